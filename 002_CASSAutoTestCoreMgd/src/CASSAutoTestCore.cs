@@ -34,9 +34,10 @@ namespace CASSAutoTestCoreMgd
         
         public static int[] AcIdArrPtrToIdArr(int acIdArrPtrValue)
         {
-            int[] pQ = new int[10];
-            double[] t = f(3);
-            MessageBox.Show(t[0].ToString());
+            IntPtr p = IntPtr.Zero;
+            AcIdArrPtrValueToArrPtr(acIdArrPtrValue, ref p, out int length);
+            int[] pQ = new int[length];
+            System.Runtime.InteropServices.Marshal.Copy(p, pQ, 0, length);
             return pQ;
         }
         /// <summary>
