@@ -6,11 +6,6 @@ using System.Runtime.ExceptionServices;
 
 namespace PySMEInterface
 {
-    public enum GeometryFilterAtt
-    {
-        DependOnPath,
-        Naive,
-    }
 
     public partial class PySMEFunction
     {

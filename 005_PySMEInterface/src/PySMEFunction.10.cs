@@ -1,6 +1,4 @@
 using SMECoreModule;
-using SMECoreModule.Object;
-using SMECoreModule.Object.Attributes;
 using System;
 using System.Windows.Forms;
 using Python.Runtime;
@@ -9,11 +7,6 @@ namespace PySMEInterface
 {
     public partial class PySMEFunction
     {
-        /// <summary>
-        /// Dynamic so engine calls bind at run time; must be set before any wrapper is called.
-        /// </summary>
-        public static dynamic sme;
-
         /// <summary>
         /// Wraps the engine's AreaOrientationValidator: null output paths become empty strings and
         /// a null issue list name becomes "_issues" before the call. Any exception is shown to the

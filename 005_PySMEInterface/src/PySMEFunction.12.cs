@@ -1,4 +1,3 @@
-using PySMESharp;
 using System;
 using Python.Runtime;
 using System.Windows.Forms;
@@ -14,7 +13,7 @@ namespace PySMEInterface
 		public static dynamic CenterPointReplacer(dynamic inputPath,
 			dynamic pointPath = null,
 			dynamic rejectedPath = null,
-			PySMESharp.base_interface.CenterPointReplacerAtt mode = PySMESharp.base_interface.CenterPointReplacerAtt.CenterPointOfBoundingBox)
+			CenterPointReplacerAtt mode = CenterPointReplacerAtt.CenterPointOfBoundingBox)
 		{
 			try
 			{
@@ -41,7 +40,7 @@ namespace PySMEInterface
 		public static dynamic Chopper(dynamic inputPath,
 			dynamic outputPath = null,
 			dynamic rejectedPath = null,
-			PySMESharp.base_interface.ChopperAtt mode = PySMESharp.base_interface.ChopperAtt.ByVertex,
+			ChopperAtt mode = ChopperAtt.ByVertex,
 			int maxVertex = 1,
 			dynamic remnantAttribute = null)
 		{
@@ -73,10 +72,10 @@ namespace PySMEInterface
 			dynamic outsidePath = null,
 			dynamic rejectedPath = null,
 			dynamic groupBy = null,
-			PySMESharp.base_interface.BaseRuleAtt groupByMode = PySMESharp.base_interface.BaseRuleAtt.ProcessAtEndBlocking,
+			BaseRuleAtt groupByMode = BaseRuleAtt.ProcessAtEndBlocking,
 			dynamic clippedIndicatorAttributeName = null,
-			PySMESharp.base_interface.ClipperAtt accumulationMode = PySMESharp.base_interface.ClipperAtt.DropIncomingAttributes,
-			PySMESharp.base_interface.ClipperAtt conflictResolution = PySMESharp.base_interface.ClipperAtt.UseClippee,
+			ClipperAtt accumulationMode = ClipperAtt.DropIncomingAttributes,
+			ClipperAtt conflictResolution = ClipperAtt.UseClippee,
 			dynamic prefix = null)
 		{
 			try

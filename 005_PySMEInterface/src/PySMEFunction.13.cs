@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using Python.Runtime;
 using System.Numerics;
-using SME;
 using System.Dynamic;
 
 namespace PySMEInterface

@@ -41,15 +41,15 @@ namespace PySMEInterface
                 if (attributesToSum == null)
                 {
                     // An omitted attribute list becomes a new empty BStringList.
-                    attributesToSum = sme.BStringList();
+                    using (Py.GIL()) attributesToSum = sme.BStringList();
                 }
                 if (attributesToAverage == null)
                 {
-                    attributesToAverage = sme.BStringList();
+                    using (Py.GIL()) attributesToAverage = sme.BStringList();
                 }
                 if (attributesToAverageWeightedByArea == null)
                 {
-                    attributesToAverageWeightedByArea = sme.BStringList();
+                    using (Py.GIL()) attributesToAverageWeightedByArea = sme.BStringList();
                 }
                 // The GIL is held only around the engine call and released when the using block
                 // ends, including when the call throws.

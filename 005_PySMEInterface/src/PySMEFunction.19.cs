@@ -1,10 +1,8 @@
 namespace PySMEInterface
 {
   using Python.Runtime;
-  using HybridDotNetRuntime;
   using System;
   using System.Windows.Forms;
-  using SMERuntime;
 
 
   public partial class PySMEFunction
@@ -38,7 +36,7 @@ namespace PySMEInterface
       if (selectedAttributes == null) {
         // A fresh empty string list is built on each call, so separate calls never share one
         // default list.
-        selectedAttributes = sme.BStringList();
+        using (Py.GIL()) selectedAttributes = sme.BStringList();
       }
       // Each edge count and length attribute gets its own underscore-prefixed default name, with
       // separate inside and outside variants.
@@ -67,7 +65,7 @@ namespace PySMEInterface
         unmatchedEdgesLengthAttributeNameOutside = "_unmatchedEdgesLength_outside";
       }
       try {
-        // The interpreter lock is taken only around the engine call, because its arguments and
+        // The interpreter lock is taken around the engine call, because its arguments and
         // result may be Python objects.
         using (Py.GIL()) {
           return sme.GeometryMatcher(requestorPath, supplierPath, outputPath, rejectedPath, groupBy, groupByMode, tolerance, accumulationMode, conflictResolution, prefix, isGenerateList, listName, addToList, selectedAttributes, matchedEdgesCountAttributeName, unmatchedEdgesCountAttributeName, unmatchedEdgesCountAttributeNameInside, unmatchedEdgesCountAttributeNameOutside, matchedEdgesLengthAttributeName, unmatchedEdgesLengthAttributeName, unmatchedEdgesLengthAttributeNameInside, unmatchedEdgesLengthAttributeNameOutside);

@@ -40,17 +40,13 @@ namespace PySMEInterface
         }
         #region 四季
 
-        /// <summary>
-        /// This forwards to the script's initialization entry point rather than a same-named
-        /// function.
-        /// </summary>
         public static dynamic getFeatureClassList(dynamic arg1)
         {
             try
             {
                 using (Py.GIL())
                 {
-                    return sme.initialization(arg1);
+                    return sme.getFeatureClassList(arg1);
 
                 }
 
@@ -143,7 +139,7 @@ namespace PySMEInterface
                 }
                 using (Py.GIL())
                 {
-                    return sme.mergeSet();
+                    return sme.mergeSet(sourceSetList, targetSet, copyData);
 
                 }
 

@@ -7,11 +7,6 @@ namespace PySMEInterface
 {
     public partial class PySMEFunction
     {
-        /// <summary>
-        /// Must be assigned to the Python engine before any wrapper is called. While it is null,
-        /// the call throws and the wrapper returns null.
-        /// </summary>
-        public static dynamic sme = null;
 
 
 

@@ -23,7 +23,7 @@ namespace PySMEInterface
                 // the using block releases it even when the call throws.
                 using (Python.Runtime.Py.GIL())
                 {
-                    return sme.PointOnAreaOverlayer(pointPath, areaPath, outPointPath, outAreaPath, rejectedPath, overlapCountAttributeName, aggregateHandlingMode, accumulationMode, conflictResolution);
+                    return sme.PointOnAreaOverlayer(pointPath, areaPath, outPointPath, outAreaPath, rejectedPath, overlapCountAttributeName, aggregateHandlingMode, accumulationMode, conflictResolution, prefix);
                 }
             }
             catch (Exception e)

@@ -39,9 +39,8 @@ namespace PySMEInterface
                 if (overlapCountAttributeName == null) { overlapCountAttributeName = "_overlaps"; }
                 if (prefix == null) { prefix = ""; }
                 if (listName == null) { listName = "_relationships"; }
-                // `sme.BStringList()` is called outside the GIL block, so building the default
-                // attribute list must not need the interpreter lock.
-                if (selectedAttributes == null){ selectedAttributes =  sme.BStringList(); }
+                // The default attribute list is a Python object, so it is built under the GIL too.
+                if (selectedAttributes == null){ using (Py.GIL()) selectedAttributes =  sme.BStringList(); }
 
                 // The interpreter lock is held for the whole engine call and released on return or
                 // on an exception.

@@ -19,11 +19,10 @@ namespace PySMEInterface
                 if (overlapCountAttributeName == null) { overlapCountAttributeName = "_overlaps"; }
                 if (prefix == null) { prefix = ""; }
                 if (listName == null) { listName = ""; }
-                if (selectedAttributes == null) { selectedAttributes = sme.BStringList(); }
+                if (selectedAttributes == null) { using (Py.GIL()) selectedAttributes = sme.BStringList(); }
 
-                // Both the default list created on line 23 and the engine call are Python objects,
-                // but the list is made before the lock is taken here; only the engine call itself
-                // runs under the interpreter lock.
+                // Both the default list created above and the engine call are Python objects, so
+                // each is made under the interpreter lock.
                 using (Py.GIL())
                 {
                     return sme.PointOnPointOverlayer(inputPath, pointPath, rejectedPath, groupBy, groupByMode, overlapCountAttributeName, tolerance, aggregateHandlingMode, accumulationMode, conflictResolution, prefix, isGenerateList, listName, addToList, selectedAttributes);

@@ -1,7 +1,6 @@
 using System;
 
 using Python.Runtime;
-using PySMEInterface.Utility;
 
 namespace PySMEInterface
 {
@@ -38,7 +37,7 @@ namespace PySMEInterface
                 if (prefix == null) prefix = "";
                 // An omitted list name falls back to "_relationships".
                 if (listName == null) listName = "_relationships";
-                if (selectedAttributes == null) selectedAttributes = sme.BStringList();
+                if (selectedAttributes == null) using (Py.GIL()) selectedAttributes = sme.BStringList();
 
                 // Python.NET calls into the interpreter are only made while holding the GIL; the
                 // using block releases it when the call returns or throws.

@@ -68,7 +68,7 @@ namespace PySMEInterface
                 }
                 if (isCassDispense == null)
                 {
-                    dwgSeedFile = false;
+                    isCassDispense = false;
                 }
 
                 using (Py.GIL())

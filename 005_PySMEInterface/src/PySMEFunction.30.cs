@@ -18,10 +18,10 @@ namespace PySMEInterface
             dynamic drapedFeaturesPath = null,
             dynamic rejectedPath = null,
             dynamic groupBy = null,
-            Base.Attribute.BaseRuleAtt groupByMode = Base.Attribute.BaseRuleAtt.ProcessAtEndBlocking,
+            BaseRuleAtt groupByMode = BaseRuleAtt.ProcessAtEndBlocking,
             double surfaceTolerance = 1.0E-06,
-            Base.Attribute.SurfaceDraperAtt interpolationMethod = Base.Attribute.SurfaceDraperAtt.Auto,
-            Base.Attribute.SurfaceDraperAtt existingElevation = Base.Attribute.SurfaceDraperAtt.ReplaceZ)
+            SurfaceDraperAtt interpolationMethod = SurfaceDraperAtt.Auto,
+            SurfaceDraperAtt existingElevation = SurfaceDraperAtt.ReplaceZ)
         {
             try
             {

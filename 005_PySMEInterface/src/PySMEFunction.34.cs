@@ -1,7 +1,4 @@
 using System;
-using SME.SMEModel;
-using SME;
-using SME.ImportExport;
 using System.Windows.Forms;
 using Python.Runtime;
 
@@ -13,7 +10,7 @@ namespace PySMEInterface
         /// Evaluates an expression on the model file at inputPath through the Python side; returns
         /// its result, or null when any exception was raised and shown.
         /// </summary>
-        public static dynamic ExpressionEvaluator(dynamic inputPath, dynamic outputPath = null, Enum.ExpressionEvaluatorAtt mode = Enum.ExpressionEvaluatorAtt.NEW, dynamic attribute = null, dynamic expression = null)
+        public static dynamic ExpressionEvaluator(dynamic inputPath, dynamic outputPath = null, ExpressionEvaluatorAtt mode = ExpressionEvaluatorAtt.NEW, dynamic attribute = null, dynamic expression = null)
         {
             try
             {

@@ -2,8 +2,6 @@ using System;
 
 using Python.Runtime;
 
-using FMELib;
-using SAFE;
 
 
 namespace PySMEInterface

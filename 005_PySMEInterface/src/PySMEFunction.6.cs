@@ -3,10 +3,6 @@ using System.Windows.Forms;
 using Python.Runtime;
 
 
-using SMEMath;
-using SMECurve;
-using SMEConnector;
-using PythonFunctions;
 
 
 namespace PySMEInterface
@@ -15,7 +11,6 @@ namespace PySMEInterface
     public partial class PySMEFunction
     {
         //全局变量
-        public static dynamic sme = null;
 
         //弧矢
         public static dynamic ArcStroker(dynamic inputPath, dynamic strokedPath = null, dynamic rejectedPath = null, ArcStrokerAtt mode = ArcStrokerAtt.MaxAngle, dynamic value = null, bool enable = false)

@@ -1,5 +1,4 @@
 using System;
-using SmeCs;
 using System.Windows.Forms;
 using PySMEInterface;
 using Python.Runtime;

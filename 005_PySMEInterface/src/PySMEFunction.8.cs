@@ -5,11 +5,6 @@ namespace PySMEInterface
 {
     public partial class PySMEFunction
     {
-        /// <summary>
-        /// Must be assigned the Python engine module before any method here is called; the calls
-        /// below dispatch on it dynamically at run time.
-        /// </summary>
-        public static dynamic sme;
 
         #region Functions
         public static dynamic AreaOnAreaOverlaps(

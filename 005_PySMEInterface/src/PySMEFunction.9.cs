@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 using System;
 using Python.Runtime;
-using SMECore.Mapping.LicenseMgt;
-using SMECore.Mapping;
 
 namespace PySMEInterface
 {

@@ -335,7 +335,7 @@ namespace PySMEInterface
         /// </summary>
         /// <param name="smeid">smeid:SMECore对象</param>
         /// <param name="featureOrUuid">featureOrUuid:要素或者标识符</param>
-        public static object initialization(object arg1)
+        public static object featureTotalArea(object arg1)
         {
             try
             {

@@ -3,7 +3,6 @@ using Python.Runtime;
 
 namespace PySMEInterface
 {
-    public enum MatcherAttributeAtt { SELECTED, ALLKEEP, OTHERREMOVE }
 
     public partial class PySMEFunction
     {

@@ -51,6 +51,8 @@ namespace SMECoreModule
                     // init environment
                     ((dynamic)sme).init();
                 }
+                // Initialize 让本线程持有 GIL；释放它，别的线程（和退出时的关闭）才能用 Py.GIL() 取得。
+                PythonEngine.BeginAllowThreads();
             }
             catch (Exception ex)
             {
