@@ -1,5 +1,4 @@
 using System;
-using Melreria.CASS.Math;
 namespace Melreria.CASS
 {
     /// <summary>
