@@ -67,7 +67,7 @@ internal unsafe partial class Module1
 		void* Ptr 
 	);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("seed_adapter_cass_csharp", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[ss::SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe std.locale.id* ConstructLocaleId(
@@ -75,28 +75,28 @@ internal unsafe partial class Module1
 		ulong value 
 	);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("seed_adapter_cass_csharp", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[ss::SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void* GetArrayData(
 		NativeCore.ArrayData* data 
 	);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("seed_adapter_cass_csharp", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[ss::SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void* AllocateMemory(
 		ulong size 
 	);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("seed_adapter_cass_csharp", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[ss::SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void FreeMemory(
 		void* memory 
 	);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("seed_adapter_cass_csharp", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[ss::SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe NativeCore.DString* ConstructString(
@@ -104,28 +104,28 @@ internal unsafe partial class Module1
 		NativeCore.DString* source 
 	);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("seed_adapter_cass_csharp", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[ss::SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe NativeCore.DString* ConstructString(
 		NativeCore.DString* target 
 	);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("seed_adapter_cass_csharp", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[ss::SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void DestroyString(
 		NativeCore.DString* text 
 	);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("seed_adapter_cass_csharp", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[ss::SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe int GetListSize(
 		NativeCore.ListData* list 
 	);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("seed_adapter_cass_csharp", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[ss::SuppressUnmanagedCodeSecurity]
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -133,7 +133,7 @@ internal unsafe partial class Module1
 		NativeCore.ListData* list 
 	);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("seed_adapter_cass_csharp", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[ss::SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void** GetListItem(
@@ -141,40 +141,40 @@ internal unsafe partial class Module1
 		int index 
 	);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("seed_adapter_cass_csharp", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[ss::SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void** GetListBegin(
 		NativeCore.ListData* list 
 	);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("seed_adapter_cass_csharp", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[ss::SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void** GetListEnd(
 		NativeCore.ListData* list 
 	);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("seed_adapter_cass_csharp", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[ss::SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void* @new(
 		ulong size 
 	);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("seed_adapter_cass_csharp", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[ss::SuppressUnmanagedCodeSecurity]
 	internal static extern int __CxxQueryExceptionSize();
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("seed_adapter_cass_csharp", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[ss::SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe int __CxxDetectRethrow(
 		void* exception 
 	);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("seed_adapter_cass_csharp", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[ss::SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void _CxxThrowException(
@@ -182,7 +182,7 @@ internal unsafe partial class Module1
 		_s__ThrowInfo* throwInfo 
 	);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("seed_adapter_cass_csharp", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[ss::SuppressUnmanagedCodeSecurity]
 	internal static extern double _hypot(
@@ -190,7 +190,7 @@ internal unsafe partial class Module1
 		double y 
 	);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("seed_adapter_cass_csharp", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[ss::SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void __CxxUnregisterExceptionObject(
@@ -198,14 +198,14 @@ internal unsafe partial class Module1
 		int rethrow 
 	);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("seed_adapter_cass_csharp", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[ss::SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void delete(
 		void* memory 
 	);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("seed_adapter_cass_csharp", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[ss::SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe int __CxxExceptionFilter(
@@ -215,14 +215,14 @@ internal unsafe partial class Module1
 		void* handler 
 	);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("seed_adapter_cass_csharp", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[ss::SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void ReleaseMemory(
 		void* memory 
 	);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("seed_adapter_cass_csharp", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[ss::SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void danAssert(
@@ -231,7 +231,7 @@ internal unsafe partial class Module1
 		int line 
 	);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("seed_adapter_cass_csharp", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[ss::SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe NativeCore.DString* ConstructString(
@@ -239,7 +239,7 @@ internal unsafe partial class Module1
 		sbyte* source 
 	);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("seed_adapter_cass_csharp", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[ss::SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe NativeCore.ListData.Data* DetachListGrow(
@@ -247,7 +247,7 @@ internal unsafe partial class Module1
 		int count 
 	);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("seed_adapter_cass_csharp", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[ss::SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe NativeCore.ListData.Data* DetachListGrowAt(
@@ -256,7 +256,7 @@ internal unsafe partial class Module1
 		int count 
 	);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("seed_adapter_cass_csharp", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[ss::SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void ReallocList(
@@ -264,14 +264,14 @@ internal unsafe partial class Module1
 		int capacity 
 	);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("seed_adapter_cass_csharp", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[ss::SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void DisposeList(
 		NativeCore.ListData.Data* data 
 	);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("seed_adapter_cass_csharp", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[ss::SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void** AppendList(
@@ -279,14 +279,14 @@ internal unsafe partial class Module1
 		NativeCore.ListData* other 
 	);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("seed_adapter_cass_csharp", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[ss::SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void** AppendList(
 		NativeCore.ListData* list 
 	);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("seed_adapter_cass_csharp", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[ss::SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void ReleaseArrayData(
@@ -295,7 +295,7 @@ internal unsafe partial class Module1
 		ulong alignment 
 	);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("seed_adapter_cass_csharp", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[ss::SuppressUnmanagedCodeSecurity]
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -305,7 +305,7 @@ internal unsafe partial class Module1
 		NativeCore.IObject** result 
 	);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("seed_adapter_cass_csharp", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[ss::SuppressUnmanagedCodeSecurity]
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -314,7 +314,7 @@ internal unsafe partial class Module1
 		NativeCore.DString* right 
 	);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("seed_adapter_cass_csharp", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[ss::SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe int __CxxRegisterExceptionObject(
@@ -322,7 +322,7 @@ internal unsafe partial class Module1
 		void* storage 
 	);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("seed_adapter_cass_csharp", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[ss::SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void* memmove(
@@ -331,7 +331,7 @@ internal unsafe partial class Module1
 		ulong count 
 	);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("seed_adapter_cass_csharp", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[ss::SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void __ExceptionPtrCopy(
@@ -339,21 +339,21 @@ internal unsafe partial class Module1
 		void* source 
 	);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("seed_adapter_cass_csharp", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[ss::SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void ThrowLengthError(
 		sbyte* message 
 	);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("seed_adapter_cass_csharp", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[ss::SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void ThrowOutOfRange(
 		sbyte* message 
 	);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("seed_adapter_cass_csharp", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[ss::SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe std.exception* CopyException(
@@ -361,33 +361,33 @@ internal unsafe partial class Module1
 		std.exception* source 
 	);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("seed_adapter_cass_csharp", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[ss::SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void DestroyException(
 		std.exception* exception 
 	);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("seed_adapter_cass_csharp", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[ss::SuppressUnmanagedCodeSecurity]
 	internal static extern void ThrowBadAlloc();
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("seed_adapter_cass_csharp", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[ss::SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe sbyte* GetErrorText(
 		int code 
 	);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("seed_adapter_cass_csharp", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[ss::SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe sbyte* GetSystemErrorText(
 		int code 
 	);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("seed_adapter_cass_csharp", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[ss::SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe NativeCore.DLatin1Char* ConstructLatin1Char(
@@ -395,7 +395,7 @@ internal unsafe partial class Module1
 		sbyte value 
 	);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("seed_adapter_cass_csharp", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[ss::SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe NativeCore.DChar* ConstructChar(
@@ -403,21 +403,21 @@ internal unsafe partial class Module1
 		NativeCore.DLatin1Char value 
 	);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("seed_adapter_cass_csharp", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[ss::SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void DestroyByteArray(
 		NativeCore.ByteArray* bytes 
 	);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("seed_adapter_cass_csharp", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[ss::SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe sbyte* GetByteArrayData(
 		NativeCore.ByteArray* bytes 
 	);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("seed_adapter_cass_csharp", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[ss::SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe NativeCore.DString* AssignString(
@@ -425,7 +425,7 @@ internal unsafe partial class Module1
 		NativeCore.DString* source 
 	);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("seed_adapter_cass_csharp", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[ss::SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe NativeCore.DString* StringFromAscii(
@@ -434,14 +434,14 @@ internal unsafe partial class Module1
 		int length 
 	);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("seed_adapter_cass_csharp", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[ss::SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe int lockedDecrement(
 		int* value 
 	);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("seed_adapter_cass_csharp", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[ss::SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe NativeCore.DString* AppendString(
@@ -449,7 +449,7 @@ internal unsafe partial class Module1
 		NativeCore.DString* source 
 	);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("seed_adapter_cass_csharp", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[ss::SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe NativeCore.DString* FormatStringArg(
@@ -460,7 +460,7 @@ internal unsafe partial class Module1
 		NativeCore.DChar fillChar 
 	);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("seed_adapter_cass_csharp", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[ss::SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe int FindString(
@@ -470,7 +470,7 @@ internal unsafe partial class Module1
 		NativeCore.CaseSensitivity sensitivity 
 	);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("seed_adapter_cass_csharp", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[ss::SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe NativeCore.DString* MidString(
@@ -480,7 +480,7 @@ internal unsafe partial class Module1
 		int length 
 	);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("seed_adapter_cass_csharp", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[ss::SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe NativeCore.DString* ConvertString(
@@ -488,7 +488,7 @@ internal unsafe partial class Module1
 		NativeCore.DString* result 
 	);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("seed_adapter_cass_csharp", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[ss::SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe NativeCore.ByteArray* StringToBytes(
@@ -496,28 +496,28 @@ internal unsafe partial class Module1
 		NativeCore.ByteArray* result 
 	);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("seed_adapter_cass_csharp", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[ss::SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe NativeCore.DString* ConstructEmptyString(
 		NativeCore.DString* target 
 	);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("seed_adapter_cass_csharp", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[ss::SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe int GetClassEntryId(
 		NativeCore.ClassEntry* entry 
 	);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("seed_adapter_cass_csharp", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[ss::SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe int lockedIncrement(
 		int* value 
 	);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("seed_adapter_cass_csharp", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[ss::SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void* AllocateRaw(
@@ -528,7 +528,7 @@ internal unsafe partial class Module1
 	[ss::SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void* _getFiberPtrId();
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("seed_adapter_cass_csharp", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[ss::SuppressUnmanagedCodeSecurity]
 	internal static extern void _amsg_exit(
@@ -539,26 +539,26 @@ internal unsafe partial class Module1
 	[ss::SuppressUnmanagedCodeSecurity]
 	internal static extern void __security_init_cookie();
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("seed_adapter_cass_csharp", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[ss::SuppressUnmanagedCodeSecurity]
 	internal static extern void Sleep(
 		uint milliseconds 
 	);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("seed_adapter_cass_csharp", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[ss::SuppressUnmanagedCodeSecurity]
 	internal static extern void _cexit();
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("seed_adapter_cass_csharp", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[ss::SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe int __FrameUnwindFilter(
 		_EXCEPTION_POINTERS* pointers 
 	);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("seed_adapter_cass_csharp", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[ss::SuppressUnmanagedCodeSecurity]
 	internal static extern void terminate();
