@@ -345,7 +345,7 @@ namespace Aspose.Cell控件测试
 			//读取家庭成员字段
 			for(int j=0;j<m_all_col_name.Count;j++)
 			{
-			    if(j!=nfield_cbfbm)
+			    if(j!=nField_cbfbm)
 			    {
 				string strName=m_all_col_name[j].strName;
 				int nCol=m_all_col_name[j].nCol;
@@ -634,7 +634,7 @@ namespace Aspose.Cell控件测试
 		    if(strFieldName.StartsWith("fbf_") || strFieldName.StartsWith("cbdkxx_") || !strFieldName.Contains('_'))
 		    {
 			string strTemp="";
-			strTemp=string.Format("'{0}',",sheet.Cells[i,ncol].StringValue.Trim().Replace("'","''"));
+			strTemp=string.Format("'{0}',",workbook.Worksheets[m_all_col_name[j].nSheet].Cells[i,ncol].StringValue.Trim().Replace("'","''"));
 			strSQL+=strTemp;
 			nTempCount++;//该表写入了一个field
 		    }

@@ -1,0 +1,99 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Windows.Forms;
+using Aspose.Cell控件测试;
+using NPOI.SS.Util;
+using NPOI.XSSF.UserModel;
+using Xunit;
+
+[Collection("Console")]
+public class AsposeCellTests
+{
+    static string Temp(string ext) => Path.Combine(Path.GetTempPath(), "cell" + Guid.NewGuid().ToString("N") + ext);
+
+    // 两个工作表的调查表：基本信息（户的编码、名称合并在两行上）和家庭成员
+    static string MakeSurvey(bool withDkbm)
+    {
+        var book = new XSSFWorkbook();
+        var main = book.CreateSheet("基本信息");
+        string[][] mainRows = {
+            new[] { "CBFBM", "CBF_MC", withDkbm ? "DKBM" : "DKMC2", "DKMC", "CBDKXX_HTMJ" },
+            new[] { "A01", "张三", "D1", "东地", "1.5" },
+            new[] { "", "", "D2", "西地", "2" },
+            new[] { "B02", "李四", "D3", "南地", "3" } };
+        var members = book.CreateSheet("家庭成员");
+        string[][] memberRows = {
+            new[] { "CBF_JTCY_CBFBM", "CBF_JTCY_CYXM", "CBF_JTCY_YHZGX", "BZ" },
+            new[] { "A01", "张三", "户主", "甲" },
+            new[] { "", "张小三", "子", "乙" },
+            new[] { "B02", "李四", "户主", "丙" } };
+        foreach (var (sheet, rows) in new[] { (main, mainRows), (members, memberRows) })
+            for (int r = 0; r < rows.Length; r++)
+                for (int c = 0; c < rows[r].Length; c++)
+                    if (rows[r][c] != "") (sheet.GetRow(r) ?? sheet.CreateRow(r)).CreateCell(c).SetCellValue(rows[r][c]);
+        main.AddMergedRegion(new CellRangeAddress(1, 2, 0, 0));
+        main.AddMergedRegion(new CellRangeAddress(1, 2, 1, 1));
+        members.AddMergedRegion(new CellRangeAddress(1, 2, 0, 0));
+        string path = Temp(".xlsx");
+        using (var fs = File.Create(path)) book.Write(fs);
+        return path;
+    }
+
+    static DataTable Query(string db, string table)
+    {
+        var database = new DatabaseManager();
+        Assert.True(database.connect_database(db));
+        return database.get_dataset("select * from " + table, table)?.Tables[0];
+    }
+
+    static string Rows(DataTable t)
+    {
+        var lines = new System.Collections.Generic.List<string>();
+        foreach (DataRow r in t.Rows) lines.Add(string.Join(",", r.ItemArray));
+        return string.Join(";", lines);
+    }
+
+    public static string ImportSurvey()
+    {
+        string db = Temp(".db");
+        new CReadCustomerReport().Start(MakeSurvey(true), db, 0, 0, 1);
+        return db;
+    }
+
+    [Fact]
+    public void ImportsSurveyIntoThreeTables()
+    {
+        string db = ImportSurvey();
+        Assert.Equal("a01,张三;b02,李四", Rows(Query(db, "new_cbf_table")));
+        DataTable jtcy = Query(db, "new_jtcy_table");
+        Assert.Equal(new[] { "cbfbm", "cbf_jtcy_cyxm", "cbf_jtcy_yhzgx" }, new[] { jtcy.Columns[0].ColumnName, jtcy.Columns[1].ColumnName, jtcy.Columns[2].ColumnName });
+        Assert.Equal("a01,张三,户主;a01,张小三,子;b02,李四,户主", Rows(jtcy));
+        // 每个字段从它自己的工作表读取：BZ 在家庭成员表上
+        Assert.Equal("A01,D1,东地,1.5,甲;A01,D2,西地,2,乙;B02,D3,南地,3,丙", Rows(Query(db, "new_land_table")));
+    }
+
+    [Fact]
+    public void WorkbookWithoutDkbmIsNotImported()
+    {
+        string db = Temp(".db");
+        ModalCloser.Run(() => { new CReadCustomerReport().Start(MakeSurvey(false), db, 0, 0, 1); return 0; });
+        Assert.Null(ModalCloser.Run(() => Query(db, "new_land_table")));
+    }
+
+    [Fact]
+    public void CustomerReportWritesOnePagePerHousehold()
+    {
+        var book = new XSSFWorkbook();
+        var sheet = book.CreateSheet("户");
+        sheet.CreateRow(0).CreateCell(0).SetCellValue("承包方：{cbf_mc}（{cbfbm}）");
+        string template = Temp(".xlsx"), output = Temp(".xlsx");
+        using (var fs = File.Create(template)) book.Write(fs);
+        var report = new CustomerReport { m_report_type = 0, m_xml_temple_path = template, m_mdb_path = ImportSurvey(), m_out_path = output };
+        ModalCloser.Run(() => { Application.Run(report); return 0; });
+        var result = new Aspose.Cells.Workbook(output);
+        Assert.Equal(2, result.Worksheets.Count);
+        Assert.Equal("承包方：张三（a01）", result.Worksheets[0].Cells[0, 0].StringValue);
+        Assert.Equal("承包方：李四（b02）", result.Worksheets[1].Cells[0, 0].StringValue);
+    }
+}
