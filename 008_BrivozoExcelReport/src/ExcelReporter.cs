@@ -81,7 +81,7 @@ namespace Brivozo.ExcelReport
             {
                 // The span includes the start row. In the example above that is 5 - 3 + 1 = 3
                 // rows.
-                MergeSameCells(sheet, row, column, row - fromRow);
+                MergeSameCells(sheet, row, column, row - fromRow + 1);
             }
         }
 

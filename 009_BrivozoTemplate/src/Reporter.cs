@@ -99,9 +99,8 @@ namespace Brivozo.Template
                 Template.TemplateSources[i].DataSourceString = p.DataSourceString;
             }
 
-            // The filters are rebuilt from Param on every Init, so filters added earlier through
-            // SetParameters or SetUrlParameters are dropped.
-            Template.TemplateFilters.Clear();
+            // Param's filters are added to those already on Template (its own, and those from
+            // SetParameters or SetUrlParameters).
             foreach (var p in Param.DataSourceParams)
             {
                 foreach (var filter in p.Filters)
@@ -205,11 +204,6 @@ namespace Brivozo.Template
             {
                 if (!ReadTemplate(fileName))
                 {
-                    return false;
-                }
-                if (Template.TemplateSources.Count == 0)
-                {
-                    LastError = "报表模板没有定义数据源！";
                     return false;
                 }
                 if (Template == null)

@@ -377,7 +377,6 @@ namespace Brivozo.Template
                     parentData.ChildDataSets.Add(dataset);
                 }
             }//end foreach
-            ParseResult(template);
         }//eof function
 
         private void MergeColumn(DataTable dataTable,DataTable xmlTable)
@@ -660,7 +659,6 @@ namespace Brivozo.Template
                 db.OpenMdb(source.DataSourceString);
                 QueryDb(template, source.Name, db);
             }
-            ParseResult(template);
         }//eof function
 
         private void LoadFromDatabase(TemplateInfo template, TemplateSource source)
@@ -677,7 +675,6 @@ namespace Brivozo.Template
                 db.Open();
                 QueryDb(template, source.Name, db);
             }
-            ParseResult(template);
         }//eof function
 
         public void LoadData(TemplateInfo template,TemplateSource source)
@@ -709,6 +706,8 @@ namespace Brivozo.Template
             {
                 LoadData(template, source);
             }
+            //所有数据源查询完后再统一处理结果
+            ParseResult(template);
         }//eof function
     }//eof class
 }

@@ -1,7 +1,8 @@
-// 替代：Aspose.Cells（付费库，未提供）的 Cells、Cell、CellArea、FindOptions、Range、Style，
+// 替代：Aspose.Cells（付费库，未提供）的 Cells、Row、Cell、CellArea、FindOptions、Range、Style 及其选项类，
 // 只有本程序调用的成员，经 NPOI 实现。
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Globalization;
 using NPOI.SS.UserModel;
 using NPOI.SS.Util;
@@ -131,32 +132,81 @@ namespace Aspose.Cells
             }
         }
 
+        /// <summary>按行的次序列出已有的单元格。</summary>
+        internal IEnumerable<Cell> All()
+        {
+            for (int r = sheet.FirstRowNum; r <= sheet.LastRowNum; r++)
+            {
+                IRow row = sheet.GetRow(r);
+                for (int c = 0; row != null && c < row.LastCellNum; c++)
+                {
+                    if (row.GetCell(c) != null)
+                    {
+                        yield return new Cell(sheet, r, c);
+                    }
+                }
+            }
+        }
+
         /// <summary>按行找出 previousCell 之后第一个文本与 what 相符的单元格，没有则为 null。</summary>
         public Cell Find(string what, Cell previousCell, FindOptions findOptions)
         {
-            StringComparison comparison = findOptions.CaseSensitive ? StringComparison.Ordinal : StringComparison.OrdinalIgnoreCase;
-            foreach (IRow row in sheet)
+            foreach (Cell cell in All())
             {
-                foreach (ICell cell in row)
+                if (previousCell != null && (cell.Row < previousCell.Row || (cell.Row == previousCell.Row && cell.Column <= previousCell.Column)))
                 {
-                    if (previousCell != null && (row.RowNum < previousCell.Row || (row.RowNum == previousCell.Row && cell.ColumnIndex <= previousCell.Column)))
-                    {
-                        continue;
-                    }
-                    Cell found = new Cell(sheet, row.RowNum, cell.ColumnIndex);
-                    if (findOptions.Matches(found, what, comparison))
-                    {
-                        return found;
-                    }
+                    continue;
+                }
+                if (findOptions.Matches(cell, what))
+                {
+                    return cell;
                 }
             }
             return null;
         }
 
+        /// <summary>最后一行的最后一个单元格，表空时为 null。</summary>
+        public Cell LastCell
+        {
+            get
+            {
+                Cell last = null;
+                foreach (Cell cell in All())
+                {
+                    last = cell;
+                }
+                return last;
+            }
+        }
+
+        public Row GetRow(int row) => new Row(sheet, row);
+
+        public double GetRowHeightInch(int row) => (sheet.GetRow(row)?.HeightInPoints ?? sheet.DefaultRowHeightInPoints) / 72.0;
+
+        public double GetColumnWidthInch(int column) => sheet.GetColumnWidthInPixels(column) / 96.0;
+
         public Range CreateRange(int firstRow, int firstColumn, int totalRows, int totalColumns)
         {
-            return new Range(sheet, new CellArea { StartRow = firstRow, StartColumn = firstColumn, EndRow = firstRow + totalRows - 1, EndColumn = firstColumn + totalColumns - 1 });
+            return new Range(sheet, CellArea.CreateCellArea(firstRow, firstColumn, firstRow + totalRows - 1, firstColumn + totalColumns - 1));
         }
+    }
+
+    public class Row
+    {
+        private readonly IRow row;
+        private readonly ISheet sheet;
+
+        internal Row(ISheet sheet, int index)
+        {
+            this.sheet = sheet;
+            row = sheet.GetRow(index);
+        }
+
+        /// <summary>行中第一个单元格，空行为 null。</summary>
+        public Cell FirstCell => row == null || row.FirstCellNum < 0 ? null : new Cell(sheet, row.RowNum, row.FirstCellNum);
+
+        /// <summary>行中最后一个单元格，空行为 null。</summary>
+        public Cell LastCell => row == null || row.LastCellNum <= 0 ? null : new Cell(sheet, row.RowNum, row.LastCellNum - 1);
     }
 
     public class Cell
@@ -188,6 +238,7 @@ namespace Aspose.Cells
 
         public object Value
         {
+            set => PutValue(value);
             get
             {
                 ICell cell = Npoi;
@@ -231,6 +282,28 @@ namespace Aspose.Cells
         {
             CreateNpoi().SetCellValue(intValue);
         }
+
+        /// <summary>按值的类型放入：null 清空，文本、布尔、日期照原样，其余数值存为数字。</summary>
+        public void PutValue(object value)
+        {
+            switch (value)
+            {
+                case null: CreateNpoi().SetBlank(); break;
+                case string text: PutValue(text); break;
+                case bool flag: CreateNpoi().SetCellValue(flag); break;
+                case DateTime date: CreateNpoi().SetCellValue(date); break;
+                default: CreateNpoi().SetCellValue(Convert.ToDouble(value, CultureInfo.InvariantCulture)); break;
+            }
+        }
+
+        /// <summary>只应用 flag 选中的样式项。</summary>
+        public void SetStyle(Style style, StyleFlag flag)
+        {
+            if (flag.WrapText)
+            {
+                style.ApplyTo(CreateNpoi());
+            }
+        }
     }
 
     public struct CellArea
@@ -239,15 +312,63 @@ namespace Aspose.Cells
         public int StartColumn;
         public int EndRow;
         public int EndColumn;
+
+        public static CellArea CreateCellArea(int startRow, int startColumn, int endRow, int endColumn)
+        {
+            return new CellArea { StartRow = startRow, StartColumn = startColumn, EndRow = endRow, EndColumn = endColumn };
+        }
+
+        internal bool Contains(int row, int column) => row >= StartRow && row <= EndRow && column >= StartColumn && column <= EndColumn;
     }
 
+    public enum LookAtType
+    {
+        Contains,
+        StartWith,
+        EndWith,
+        EntireContent
+    }
+
+    public enum LookInType
+    {
+        Values
+    }
+
+    /// <summary>查找选项：按单元格显示的文本比较；设了范围时只在范围内找。</summary>
     public class FindOptions
     {
+        private CellArea? range;
+
         public bool CaseSensitive { get; set; }
 
-        internal bool Matches(Cell cell, string what, StringComparison comparison)
+        public LookAtType LookAtType { get; set; }
+
+        public LookInType LookInType { get; set; }
+
+        public bool SeachOrderByRows { get; set; } = true;
+
+        public bool SearchNext { get; set; } = true;
+
+        public void SetRange(CellArea area)
         {
-            return cell.StringValue.IndexOf(what, comparison) >= 0;
+            range = area;
+        }
+
+        internal bool Matches(Cell cell, string what)
+        {
+            if (range.HasValue && !range.Value.Contains(cell.Row, cell.Column))
+            {
+                return false;
+            }
+            string text = cell.StringValue;
+            StringComparison comparison = CaseSensitive ? StringComparison.Ordinal : StringComparison.OrdinalIgnoreCase;
+            switch (LookAtType)
+            {
+                case LookAtType.StartWith: return text.StartsWith(what, comparison);
+                case LookAtType.EndWith: return text.EndsWith(what, comparison);
+                case LookAtType.EntireContent: return string.Equals(text, what, comparison);
+                default: return text.IndexOf(what, comparison) >= 0;
+            }
         }
     }
 
@@ -272,6 +393,59 @@ namespace Aspose.Cells
                 }
             }
         }
+
+        /// <summary>把 source 的值和样式（以及行高）复制到以本区域左上角开始的同样大小的区域。</summary>
+        public void Copy(Range source, PasteOptions options)
+        {
+            for (int r = 0; r <= source.area.EndRow - source.area.StartRow; r++)
+            {
+                IRow fromRow = source.sheet.GetRow(source.area.StartRow + r);
+                if (fromRow == null)
+                {
+                    continue;
+                }
+                IRow toRow = sheet.GetRow(area.StartRow + r) ?? sheet.CreateRow(area.StartRow + r);
+                toRow.Height = fromRow.Height;
+                for (int c = 0; c <= source.area.EndColumn - source.area.StartColumn; c++)
+                {
+                    ICell from = fromRow.GetCell(source.area.StartColumn + c);
+                    if (from == null)
+                    {
+                        continue;
+                    }
+                    ICell to = toRow.GetCell(area.StartColumn + c) ?? toRow.CreateCell(area.StartColumn + c);
+                    to.CellStyle = from.CellStyle;
+                    new Cell(sheet, to.RowIndex, to.ColumnIndex).PutValue(new Cell(source.sheet, from.RowIndex, from.ColumnIndex).Value);
+                }
+            }
+        }
+    }
+
+    public enum PasteType
+    {
+        All
+    }
+
+    public class PasteOptions
+    {
+        public PasteType PasteType { get; set; }
+    }
+
+    public class CellsFactory
+    {
+        public Style CreateStyle() => new Style();
+    }
+
+    public class StyleFlag
+    {
+        public bool WrapText { get; set; }
+    }
+
+    public class AutoFitterOptions
+    {
+        public bool AutoFitMergedCells { get; set; }
+
+        public bool IgnoreHidden { get; set; }
     }
 
     public class Style
