@@ -21,43 +21,22 @@ namespace Aspose.Cells
         public Cell this[int row, int column] => new Cell(sheet, row, column);
 
         /// <summary>有数据的最后一行（从 0 起），没有数据为 -1。</summary>
-        public int MaxDataRow
-        {
-            get
-            {
-                int max = -1;
-                foreach (IRow row in sheet)
-                {
-                    foreach (ICell cell in row)
-                    {
-                        if (cell.CellType != CellType.Blank)
-                        {
-                            max = Math.Max(max, row.RowNum);
-                        }
-                    }
-                }
-                return max;
-            }
-        }
+        public int MaxDataRow => MaxData(cell => cell.Row);
 
         /// <summary>有数据的最后一列（从 0 起），没有数据为 -1。</summary>
-        public int MaxDataColumn
+        public int MaxDataColumn => MaxData(cell => cell.Column);
+
+        private int MaxData(Func<Cell, int> index)
         {
-            get
+            int max = -1;
+            foreach (Cell cell in All())
             {
-                int max = -1;
-                foreach (IRow row in sheet)
+                if (cell.Npoi.CellType != CellType.Blank)
                 {
-                    foreach (ICell cell in row)
-                    {
-                        if (cell.CellType != CellType.Blank)
-                        {
-                            max = Math.Max(max, cell.ColumnIndex);
-                        }
-                    }
+                    max = Math.Max(max, index(cell));
                 }
-                return max;
             }
+            return max;
         }
 
         /// <summary>合并区域（CellArea）的列表。</summary>
