@@ -10,8 +10,6 @@ namespace PySMEInterface
     //公共函数
     public partial class PySMEFunction
     {
-        //全局变量
-
         //弧矢
         public static dynamic ArcStroker(dynamic inputPath, dynamic strokedPath = null, dynamic rejectedPath = null, ArcStrokerAtt mode = ArcStrokerAtt.MaxAngle, dynamic value = null, bool enable = false)
         {
