@@ -10,10 +10,6 @@ public class SWIGTYPE_p_f_p_void_p_void__int {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
-  protected SWIGTYPE_p_f_p_void_p_void__int() {
-    swigCPtr = new HandleRef(null, IntPtr.Zero);
-  }
-
   internal static HandleRef getCPtr(SWIGTYPE_p_f_p_void_p_void__int obj) {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
