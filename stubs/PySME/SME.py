@@ -152,6 +152,14 @@ def currentDbPath():
     return _result("currentDbPath")
 
 
+def CurveBuilder(inputPath, pointPath, curvePath, areaPath, rejectedPath, groupBy, groupByMode, removeDuplicatePoints):
+    return _result("CurveBuilder", inputPath, pointPath, curvePath, areaPath, rejectedPath, groupBy, groupByMode, removeDuplicatePoints)
+
+
+def CurveCloser(inputPath, curvePath, rejectedPath, connectZMode):
+    return _result("CurveCloser", inputPath, curvePath, rejectedPath, connectZMode)
+
+
 def Dissolver(inputPath, areaPath, remnantsPath, rejectedPath, groupBy, groupByMode, tolerance, connectZMode, aggregateHandlingMode, dissolverCountAttributeName, accumulationMode, attributesToSum, attributesToAverage, attributesToAverageWeightedByArea):
     return _result("Dissolver", inputPath, areaPath, remnantsPath, rejectedPath, groupBy, groupByMode, tolerance, connectZMode, aggregateHandlingMode, dissolverCountAttributeName, accumulationMode, attributesToSum, attributesToAverage, attributesToAverageWeightedByArea)
 
