@@ -1,8 +1,10 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Aspose.Cell控件测试;
+using NPOI.OpenXmlFormats.Spreadsheet;
 using NPOI.SS.Util;
 using NPOI.XSSF.UserModel;
 using Xunit;
@@ -95,5 +97,28 @@ public class AsposeCellTests
         Assert.Equal(2, result.Worksheets.Count);
         Assert.Equal("承包方：张三（a01）", result.Worksheets[0].Cells[0, 0].StringValue);
         Assert.Equal("承包方：李四（b02）", result.Worksheets[1].Cells[0, 0].StringValue);
+    }
+
+    [Fact]
+    public void LandListWithoutCbfbmInsertsRowsAboveFooterInInlineStringTemplate()
+    {
+        var book = new XSSFWorkbook();
+        var sheet = book.CreateSheet("地块");
+        string[,] texts = { { "{dkbm}", "{dkmc}" }, { "尾", "" } };
+        for (int r = 0; r < 2; r++)
+            for (int c = 0; c < 2; c++)
+            {
+                var row = (XSSFRow)(sheet.GetRow(r) ?? sheet.CreateRow(r));
+                row.CreateCell(c);
+                var ct = row.GetCTRow().c[c];
+                ct.t = ST_CellType.inlineStr;
+                ct.@is = new CT_Rst { t = texts[r, c] };
+            }
+        string template = Temp(".xlsx"), output = Temp(".xlsx");
+        using (var fs = File.Create(template)) book.Write(fs);
+        var report = new CustomerReport { m_report_type = 2, m_xml_temple_path = template, m_mdb_path = ImportSurvey(), m_out_path = output };
+        ModalCloser.Run(() => { Application.Run(report); return 0; });
+        var cells = new Aspose.Cells.Workbook(output).Worksheets[0].Cells;
+        Assert.Equal("D1,东地;D2,西地;D3,南地;尾,", string.Join(";", new[] { 0, 1, 2, 3 }.Select(r => cells[r, 0].StringValue + "," + cells[r, 1].StringValue)));
     }
 }

@@ -59,6 +59,7 @@ namespace Aspose.Cell控件测试
             else
             {
                 excel.set_sheet_by_index(0);
+                bool bAddRows = true;
                 foreach (DataColumn column in table.Columns)
                 {
                     ArrayList values = new ArrayList();
@@ -66,8 +67,11 @@ namespace Aspose.Cell控件测试
                     {
                         values.Add(row[column].ToString());
                     }
-                    //第一列插入行，其余列填入插入的行
-                    excel.replace_string_array("{" + column.ColumnName + "}", values, false, column.Ordinal == 0);
+                    //模板中找到的第一个标记处插入行，其余列填入插入的行
+                    if (excel.replace_string_array("{" + column.ColumnName + "}", values, false, bAddRows))
+                    {
+                        bAddRows = false;
+                    }
                 }
             }
             excel.save(m_out_path);

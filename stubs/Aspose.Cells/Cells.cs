@@ -212,6 +212,19 @@ namespace Aspose.Cells
             return row.GetCell(Column) ?? row.CreateCell(Column);
         }
 
+        /// <summary>
+        /// 要放入新值的 NPOI 单元格。内联文本（t="inlineStr"）的单元格，NPOI 放值时只改 v，读回和保存的仍是旧文本：
+        /// 所以文本单元格先清空（样式留下），新值才像放进共享文本单元格一样。
+        /// </summary>
+        internal static ICell ForValue(ICell cell)
+        {
+            if (cell.CellType == CellType.String)
+            {
+                cell.SetBlank();
+            }
+            return cell;
+        }
+
         /// <summary>单元格显示的文本，空单元格为 ""。</summary>
         public string StringValue => Npoi == null ? "" : formatter.FormatCellValue(Npoi);
 
@@ -240,7 +253,7 @@ namespace Aspose.Cells
             }
             else
             {
-                CreateNpoi().SetCellValue(stringValue);
+                ForValue(CreateNpoi()).SetCellValue(stringValue);
             }
         }
 
@@ -249,7 +262,7 @@ namespace Aspose.Cells
         {
             if (isConverted && double.TryParse(stringValue, NumberStyles.Float, CultureInfo.InvariantCulture, out double number))
             {
-                CreateNpoi().SetCellValue(number);
+                ForValue(CreateNpoi()).SetCellValue(number);
             }
             else
             {
@@ -259,7 +272,7 @@ namespace Aspose.Cells
 
         public void PutValue(int intValue)
         {
-            CreateNpoi().SetCellValue(intValue);
+            ForValue(CreateNpoi()).SetCellValue(intValue);
         }
 
         /// <summary>按值的类型放入：null 清空，文本、布尔、日期照原样，其余数值存为数字。</summary>
@@ -269,9 +282,9 @@ namespace Aspose.Cells
             {
                 case null: CreateNpoi().SetBlank(); break;
                 case string text: PutValue(text); break;
-                case bool flag: CreateNpoi().SetCellValue(flag); break;
-                case DateTime date: CreateNpoi().SetCellValue(date); break;
-                default: CreateNpoi().SetCellValue(Convert.ToDouble(value, CultureInfo.InvariantCulture)); break;
+                case bool flag: ForValue(CreateNpoi()).SetCellValue(flag); break;
+                case DateTime date: ForValue(CreateNpoi()).SetCellValue(date); break;
+                default: ForValue(CreateNpoi()).SetCellValue(Convert.ToDouble(value, CultureInfo.InvariantCulture)); break;
             }
         }
 

@@ -53,7 +53,8 @@ namespace Aspose.Cells
                 ICell npoi = cell.Npoi;
                 if (npoi.CellType == CellType.String && npoi.StringCellValue.Contains(oldString))
                 {
-                    npoi.SetCellValue(npoi.StringCellValue.Replace(oldString, newString));
+                    string text = npoi.StringCellValue.Replace(oldString, newString);
+                    Cell.ForValue(npoi).SetCellValue(text);
                 }
             }
         }
@@ -65,7 +66,7 @@ namespace Aspose.Cells
                 ICell npoi = cell.Npoi;
                 if (npoi.CellType == CellType.String && npoi.StringCellValue == placeHolder)
                 {
-                    npoi.SetCellValue(newValue);
+                    Cell.ForValue(npoi).SetCellValue(newValue);
                 }
             }
             Replace(placeHolder, newValue.ToString());
