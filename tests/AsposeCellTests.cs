@@ -14,8 +14,9 @@ public class AsposeCellTests
 {
     static string Temp(string ext) => Path.Combine(Path.GetTempPath(), "cell" + Guid.NewGuid().ToString("N") + ext);
 
-    // 两个工作表的调查表：基本信息（户的编码、名称合并在两行上）和家庭成员
-    static string MakeSurvey(bool withDkbm)
+    // 两个工作表的调查表：基本信息（户的编码、名称合并在两行上）和家庭成员；
+    // withLoneHousehold 加一户没有家庭成员行的 C03，并在家庭成员表上加户的字段 CBF_LXDH
+    static string MakeSurvey(bool withDkbm, bool withLoneHousehold = false)
     {
         var book = new XSSFWorkbook();
         var main = book.CreateSheet("基本信息");
@@ -30,6 +31,11 @@ public class AsposeCellTests
             new[] { "A01", "张三", "户主", "甲" },
             new[] { "", "张小三", "子", "乙" },
             new[] { "B02", "李四", "户主", "丙" } };
+        if (withLoneHousehold)
+        {
+            mainRows = mainRows.Append(new[] { "C03", "王五", "D4", "北地", "4" }).ToArray();
+            memberRows = memberRows.Select((r, i) => r.Append(i == 0 ? "CBF_LXDH" : i == 2 ? "" : "电话" + i).ToArray()).ToArray();
+        }
         foreach (var (sheet, rows) in new[] { (main, mainRows), (members, memberRows) })
             for (int r = 0; r < rows.Length; r++)
                 for (int c = 0; c < rows[r].Length; c++)
@@ -73,6 +79,14 @@ public class AsposeCellTests
         Assert.Equal("a01,张三,户主;a01,张小三,子;b02,李四,户主", Rows(jtcy));
         // 每个字段从它自己的工作表读取：BZ 在家庭成员表上
         Assert.Equal("A01,D1,东地,1.5,甲;A01,D2,西地,2,乙;B02,D3,南地,3,丙", Rows(Query(db, "new_land_table")));
+    }
+
+    [Fact]
+    public void HouseholdWithoutMemberRowsIsImported()
+    {
+        string db = Temp(".db");
+        new CReadCustomerReport().Start(MakeSurvey(true, true), db, 0, 0, 1);
+        Assert.Equal("a01,张三,电话1;b02,李四,电话3;c03,王五,", Rows(Query(db, "new_cbf_table")));
     }
 
     [Fact]

@@ -110,7 +110,7 @@ namespace Aspose.Cell控件测试
 	    UnMergeCell(workbook.Worksheets[nSheetMain],true);//对家庭成员信息解除合并单元格
 	    if(nSheetMain!=nSheetJtcy)
 		UnMergeCell(workbook.Worksheets[nSheetJtcy],true);
-	    workbook.Save("c:\\123.xls");
+	    workbook.Save(System.IO.Path.Combine(System.IO.Path.GetTempPath(),"123.xls"));
 	    //读取数据
 	    m_all_cbf_info=new List<cbf_class>();
 	    //读取承包方基本信息
@@ -657,7 +657,7 @@ namespace Aspose.Cell控件测试
 		{
 		    string str=m_all_cbf_info[i].m_cbf_field_name[j];
 		    str=str.ToLower();
-		    string strvalue=string.Format("'{0}',",m_all_cbf_info[i].m_cbf_field_value[j].ToString().Replace("'","''"));
+		    string strvalue=string.Format("'{0}',",(j<m_all_cbf_info[i].m_cbf_field_value.Count?m_all_cbf_info[i].m_cbf_field_value[j]:"").ToString().Replace("'","''"));
 		    // A household whose member-name column is blank is skipped for new_cbf_table, but its
 		    // member rows are still inserted below.
 		    if(str=="cbf_jtcy_cyxm")//说明有 cbf_jtcy_cyxm则必须要有值不为空才可以将SQL语句插入到数据库中
