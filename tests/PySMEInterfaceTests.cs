@@ -17,6 +17,8 @@ public class PySMEInterfaceTests
         Assert.Equal("featureTotalArea('f1')", PySMEFunction.featureTotalArea("f1").ToString());
         Assert.Equal("Dissolver('in', '', '', '', '', ProcessAtEndBlocking, 1e-06, Extend, Deaggregate, '', UseAttributesFromOneFeature, [], [], [])",
             PySMEFunction.Dissolver("in").ToString());
+        Assert.Equal("CurveBuilder('in', '', '', '', '', '', ProcessWhenGroupChangesAdvanced, False)",
+            PySMEFunction.CurveBuilder("in", "", "", "", "", "", BaseRuleAtt.ProcessWhenGroupChangesAdvanced).ToString());
     }
 
     [Fact]

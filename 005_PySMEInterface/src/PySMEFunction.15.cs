@@ -38,7 +38,6 @@ namespace PySMEInterface
                 using (Py.GIL())
                 {
                     dynamic _PySME = sme;
-                    groupByMode = default(BaseRuleAtt);
                     dynamic output = _PySME.CurveBuilder(inputPath, pointPath, curvePath, areaPath, rejectedPath, groupBy, groupByMode, removeDuplicatePoints);
                     return output;
                 }
