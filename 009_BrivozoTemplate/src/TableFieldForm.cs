@@ -178,7 +178,7 @@ namespace Brivozo.Template
                     fields.Add(item.Text);
                 }
             }
-            sqlTextBox.Text = "select " + string.Join(",", fields) + " from " + tableNameListBox.Text;
+            sqlTextBox.Text = "select " + (fields.Count == 0 ? "*" : string.Join(",", fields)) + " from " + tableNameListBox.Text;
         }
 
         private void selectButton_Click(object sender, EventArgs e)
@@ -188,8 +188,8 @@ namespace Brivozo.Template
                 return;
             }
             // This is empty unless a field checkbox changed after the table was picked, because
-            // picking a table clears the text.
-            QueryString = sqlTextBox.Text;
+            // picking a table clears the text. An empty text gives select *.
+            QueryString = string.IsNullOrEmpty(sqlTextBox.Text) ? "select * from " + tableNameListBox.Text : sqlTextBox.Text;
             this.DialogResult = DialogResult.OK;
         }
 
