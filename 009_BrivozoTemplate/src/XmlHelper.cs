@@ -48,9 +48,9 @@ namespace Brivozo.Template
         {
             try
             {
-                // The last child is used as the root because the declaration and other leading
-                // nodes come before the document element.
-                XmlNode root = doc.LastChild;
+                // The document element is used as the root, so the declaration and other
+                // leading or trailing nodes are skipped.
+                XmlNode root = doc.DocumentElement;
                 if (root == null)
                     return null;
 
