@@ -36,9 +36,9 @@ namespace CASSAutoTestCoreMgd
         {
             IntPtr p = IntPtr.Zero;
             AcIdArrPtrValueToArrPtr(acIdArrPtrValue, ref p, out int length);
-            int[] pQ = new int[length];
-            System.Runtime.InteropServices.Marshal.Copy(p, pQ, 0, length);
-            return pQ;
+            int[] ids = new int[length];
+            System.Runtime.InteropServices.Marshal.Copy(p, ids, 0, length);
+            return ids;
         }
         /// <summary>
         /// Only the message is written to the console; the stack trace is dropped.
@@ -75,8 +75,7 @@ namespace CASSAutoTestCoreMgd
             {
                 // The native side writes into output's buffer, so the caller must size the
                 // StringBuilder's capacity beforehand to hold the whole result.
-                bool ret = ExecTest(p, strParam, output);
-                return ret;
+                return ExecTest(p, strParam, output);
             }
             catch (Exception e)
             {
