@@ -34,8 +34,7 @@ namespace WipeOut_ZWCAD
             string sWipe = "";
             for (int k = 1; k < l; k++)
             {
-                string s = args[k];
-                sWipe += s;
+                sWipe += args[k];
                 sWipe += " ";
             }
 
