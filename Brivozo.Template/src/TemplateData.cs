@@ -4,6 +4,7 @@ using System.Linq;
 using System.IO;
 using System.Windows.Forms;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Xml;
 using System.Data;
 using DataEngine.XQuery;
@@ -233,6 +234,29 @@ namespace Brivozo.Template
                 }
             }
             return sql;
+        }//eof function
+
+        /// <summary>
+        /// 子查询中的[SUBCON]（或'[SUBCON]'）换成参数占位符?，父表关键字值按占位符在SQL中的位置插入参数表（OleDb按位置绑定参数）
+        /// </summary>
+        private static string ApplySubCondition(string sql, string value, ref Dictionary<string, string> parameters)
+        {
+            var values = parameters == null ? new List<string>() : parameters.Values.ToList();
+            var parts = Regex.Split(sql, @"'\[SUBCON\]'|\[SUBCON\]");
+            parameters = new Dictionary<string, string>();
+            int n = 0;
+            for (int i = 0; i < parts.Length; i++)
+            {
+                for (int k = parts[i].Count(c => c == '?'); k > 0 && n < values.Count; k--, n++)
+                {
+                    parameters["p" + n] = values[n];
+                }
+                if (i < parts.Length - 1)
+                {
+                    parameters["s" + i] = value;
+                }
+            }
+            return string.Join("?", parts);
         }//eof function
 
         private XmlNodeList XQuery(string xmlFile,string xquery)
@@ -602,7 +626,7 @@ namespace Brivozo.Template
                                 string value2 = keyValue.ToString();
                                 Dictionary<string, string> paramList;
                                 string cmdStr = ApplyFilter(template, query,db.DbInfo.DbType, out paramList);
-                                cmdStr = cmdStr.Replace("[SUBCON]", value2);
+                                cmdStr = ApplySubCondition(cmdStr, value2, ref paramList);
                                 var dbResult = db.Query(cmdStr, paramList);
                                 if (dbResult != null)
                                 {
