@@ -21,6 +21,9 @@ public class CASSAutoTestCoreMgdTests
     public void IdArrayConversion()
     {
         Assert.Equal(new[] { 1, 2, 3 }, CASSAutoTestCore.AcIdArrPtrToIdArr(3));
+        var values = new double[3];
+        System.Runtime.InteropServices.Marshal.Copy(CASSAutoTestCore.f(3), values, 0, 3);
+        Assert.Equal(new[] { 0.0, 1.0, 2.0 }, values);
     }
 
     // 另一个应用程序域里载入不带本机模块的程序集副本：本机调用抛出，包装返回 IntPtr.Zero / false

@@ -29,7 +29,7 @@ namespace CASSAutoTestCoreMgd
             AcIdArrPtrValueToArrPtr(int acIdArrPtrValue, ref IntPtr pArrPtr, out int length);
 
         [System.Runtime.InteropServices.DllImport("adapter_autocad.arx", CharSet = System.Runtime.InteropServices.CharSet.Unicode, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]        
-        public static extern double[] f(int n);
+        public static extern IntPtr f(int n);
 
         
         public static int[] AcIdArrPtrToIdArr(int acIdArrPtrValue)
