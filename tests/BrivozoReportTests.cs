@@ -23,12 +23,12 @@ public class BrivozoReportTests
   <Images><Image Name='Logo' Query='Head'>Logo</Image></Images>
 </Template>";
 
-    // 模板：A1 标题，B1 签字，A2 图片，第 4 行表格（组这一列带 MergeSameCells 批注），第 5 行合计；定义嵌在自定义 XML 部件里
+    // 模板：A1 标题，B1 签字，A2 图片，第 4 行表格（组这一列带 MergeSameCells 批注），第 5 行合计，第 6 行是数据里没有的表；定义嵌在自定义 XML 部件里
     static string MakeTemplate(bool embed = true)
     {
         var book = new XSSFWorkbook();
         var sheet = book.CreateSheet("清册");
-        string[][] rows = { new[] { "&=$Title", "&=$Signer" }, new[] { "&=#Image:Logo" }, new[] { "组", "姓名" }, new[] { "&=T.Group", "&=T.Name" }, new[] { "合计" } };
+        string[][] rows = { new[] { "&=$Title", "&=$Signer" }, new[] { "&=#Image:Logo" }, new[] { "组", "姓名" }, new[] { "&=T.Group", "&=T.Name" }, new[] { "合计" }, new[] { "&=Missing.Col" } };
         for (int r = 0; r < rows.Length; r++)
             for (int c = 0; c < rows[r].Length; c++)
                 (sheet.GetRow(r) ?? sheet.CreateRow(r)).CreateCell(c).SetCellValue(rows[r][c]);
@@ -78,6 +78,8 @@ public class BrivozoReportTests
         // 组这一列最后两行相同，合并为一格（两行）
         Assert.Contains(sheet.MergedRegions, m => m.FirstRow == 4 && m.LastRow == 5 && m.FirstColumn == 0);
         Assert.Single(((XSSFDrawing)sheet.DrawingPatriarch).GetShapes().OfType<XSSFPicture>());
+        // 图片标记和没有数据的表标记都清空
+        Assert.Equal("", sheet.GetRow(1).GetCell(0)?.StringCellValue + sheet.GetRow(7).GetCell(0)?.StringCellValue);
         Assert.Empty(new Aspose.Cells.Workbook(result).CustomXmlParts);
     }
 

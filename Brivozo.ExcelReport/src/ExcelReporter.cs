@@ -242,15 +242,13 @@ namespace Brivozo.ExcelReport
                 workbook.Replace(marker, string.Empty);
                 return;
             }
-            else if (field.Value is double || field.Value is decimal || field.Value is float)
+            else if (field.Value is double || field.Value is decimal || field.Value is float || field.Value is long)
             {
                 workbook.Replace(marker, Convert.ToDouble(field.Value));
                 return;
             }
-            else if (field.Value is int || field.Value is short || field.Value is long)
+            else if (field.Value is int || field.Value is short)
             {
-                // Convert.ToInt32 throws OverflowException on a long outside the int range. The
-                // catch in Fill then fails the whole report.
                 workbook.Replace(marker, Convert.ToInt32(field.Value));
                 return;
             }
@@ -299,7 +297,7 @@ namespace Brivozo.ExcelReport
             // The search is limited to the template row, between its first and last used cells.
             findOptions.SetRange(CellArea.CreateCellArea(fromRow, fromColumn, fromRow, toColumn));
 
-            string marker = "&=" + tableData.Name + ".";  //标记文本
+            string marker = anyCell.StringValue.Substring(0, anyCell.StringValue.IndexOf('.') + 1);  //标记文本
             Cell cellFind = null;
             Dictionary<int, string> cellNames = new Dictionary<int, string>();  //用于回写找到的单元格值
             while ((cellFind = sheet.Cells.Find(marker, cellFind, findOptions)) != null)
@@ -454,6 +452,7 @@ namespace Brivozo.ExcelReport
                     InsertImageAtCell(sheet, item, image);
                 }
             }
+            workbook.Replace(marker, string.Empty);
 
         }
 
@@ -506,6 +505,7 @@ namespace Brivozo.ExcelReport
                     InsertImageAtCell(sheet, item, image.FileName);
                 }
             }
+            workbook.Replace(marker, string.Empty);
         }
 
         /// <summary>
