@@ -3,6 +3,7 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using Microsoft.Win32;
 using Aspose.Cell控件测试;
 using NPOI.OpenXmlFormats.Spreadsheet;
 using NPOI.SS.Util;
@@ -15,13 +16,14 @@ public class AsposeCellTests
     static string Temp(string ext) => Path.Combine(Path.GetTempPath(), "cell" + Guid.NewGuid().ToString("N") + ext);
 
     // 两个工作表的调查表：基本信息（户的编码、名称合并在两行上）和家庭成员；
-    // withLoneHousehold 加一户没有家庭成员行的 C03，并在家庭成员表上加户的字段 CBF_LXDH
-    static string MakeSurvey(bool withDkbm, bool withLoneHousehold = false)
+    // withLoneHousehold 在最前面加一户没有家庭成员行的 C03，并在家庭成员表上加户的字段 CBF_LXDH；
+    // withBzOnBothSheets 把基本信息表的 DKMC 列改名为家庭成员表上也有的 BZ
+    static string MakeSurvey(bool withDkbm, bool withLoneHousehold = false, bool withBzOnBothSheets = false)
     {
         var book = new XSSFWorkbook();
         var main = book.CreateSheet("基本信息");
         string[][] mainRows = {
-            new[] { "CBFBM", "CBF_MC", withDkbm ? "DKBM" : "DKMC2", "DKMC", "CBDKXX_HTMJ" },
+            new[] { "CBFBM", "CBF_MC", withDkbm ? "DKBM" : "DKMC2", withBzOnBothSheets ? "BZ" : "DKMC", "CBDKXX_HTMJ" },
             new[] { "A01", "张三", "D1", "东地", "1.5" },
             new[] { "", "", "D2", "西地", "2" },
             new[] { "B02", "李四", "D3", "南地", "3" } };
@@ -33,15 +35,16 @@ public class AsposeCellTests
             new[] { "B02", "李四", "户主", "丙" } };
         if (withLoneHousehold)
         {
-            mainRows = mainRows.Append(new[] { "C03", "王五", "D4", "北地", "4" }).ToArray();
+            mainRows = mainRows.Take(1).Append(new[] { "C03", "王五", "D4", "北地", "4" }).Concat(mainRows.Skip(1)).ToArray();
             memberRows = memberRows.Select((r, i) => r.Append(i == 0 ? "CBF_LXDH" : i == 2 ? "" : "电话" + i).ToArray()).ToArray();
         }
         foreach (var (sheet, rows) in new[] { (main, mainRows), (members, memberRows) })
             for (int r = 0; r < rows.Length; r++)
                 for (int c = 0; c < rows[r].Length; c++)
                     if (rows[r][c] != "") (sheet.GetRow(r) ?? sheet.CreateRow(r)).CreateCell(c).SetCellValue(rows[r][c]);
-        main.AddMergedRegion(new CellRangeAddress(1, 2, 0, 0));
-        main.AddMergedRegion(new CellRangeAddress(1, 2, 1, 1));
+        int m = withLoneHousehold ? 1 : 0;
+        main.AddMergedRegion(new CellRangeAddress(1 + m, 2 + m, 0, 0));
+        main.AddMergedRegion(new CellRangeAddress(1 + m, 2 + m, 1, 1));
         members.AddMergedRegion(new CellRangeAddress(1, 2, 0, 0));
         string path = Temp(".xlsx");
         using (var fs = File.Create(path)) book.Write(fs);
@@ -85,8 +88,22 @@ public class AsposeCellTests
     public void HouseholdWithoutMemberRowsIsImported()
     {
         string db = Temp(".db");
-        new CReadCustomerReport().Start(MakeSurvey(true, true), db, 0, 0, 1);
-        Assert.Equal("a01,张三,电话1;b02,李四,电话3;c03,王五,", Rows(Query(db, "new_cbf_table")));
+        ModalCloser.Run(() => { new CReadCustomerReport().Start(MakeSurvey(true, true), db, 0, 0, 1); return 0; });
+        Assert.Equal("c03,王五,;a01,张三,电话1;b02,李四,电话3", Rows(Query(db, "new_cbf_table")));
+        // 第一户没有家庭成员时，其他户的家庭成员照样导入
+        Assert.Equal("a01,张三,户主;a01,张小三,子;b02,李四,户主", ModalCloser.Run(() => Rows(Query(db, "new_jtcy_table"))));
+    }
+
+    // 两个表上都有 BZ：new_land_table 建不成，插入失败，不写导入成功的标志；正常导入才写
+    [Fact]
+    public void FailedInsertsWriteNoSuccessFlag()
+    {
+        const string key = @"Software\ZalvoVio\cbjyq";
+        using (var k = Registry.CurrentUser.CreateSubKey(key)) k.DeleteValue("read_success", false);
+        ModalCloser.Run(() => { new CReadCustomerReport().Start(MakeSurvey(true, withBzOnBothSheets: true), Temp(".db"), 0, 0, 1); return 0; });
+        Assert.Null(Registry.CurrentUser.OpenSubKey(key).GetValue("read_success"));
+        ImportSurvey();
+        Assert.Equal("Y", Registry.CurrentUser.OpenSubKey(key).GetValue("read_success"));
     }
 
     [Fact]

@@ -139,8 +139,8 @@ namespace Aspose.Cell控件测试
 	    //写入数据
 	    if(read_land_record(workbook,m_field_name_row+1,ref dbmanage))//nbeginrow+1是因为行没有偏移
 	    {
-		// The flag is written only when read_land_record returns true, which happens whenever a
-		// DKBM column exists, whatever each insert returned.
+		// The flag is written only when read_land_record returns true: a DKBM column exists and
+		// every insert succeeded.
 		RegistryHelper reg=new RegistryHelper();
 		reg.SetRegistryData(Registry.CurrentUser,@"Software\ZalvoVio\cbjyq",
 		    "read_success","Y");
@@ -573,12 +573,13 @@ namespace Aspose.Cell控件测试
 		strSql="";//new_jtcy_table
 		nTempCreat=0; //记录是否创建字段 用来区分是否创建表
 		strSql="create table new_jtcy_table(cbfbm varchar(100),";//增加条码字段
-		// Member columns come from the first household's member field names. If that household had
-		// no member rows, the list is empty and the table is not created.
-		for(int i=0;i<m_all_jtcy_info[0].m_jtcy_field_name.Count;i++)
+		// Member columns come from the first household that has member rows. If no household has
+		// any, the list is empty and the table is not created.
+		cbf_jtcy_class jtcy_first=m_all_jtcy_info.FirstOrDefault(p=>p.m_jtcy_field_name.Count>0)??m_all_jtcy_info[0];
+		for(int i=0;i<jtcy_first.m_jtcy_field_name.Count;i++)
 		{
 		    string strFieldNAme="";
-		    string str=m_all_jtcy_info[0].m_jtcy_field_name[i];
+		    string str=jtcy_first.m_jtcy_field_name[i];
 		    str=str.ToLower();
 		    strFieldNAme=string.Format("{0} varchar(100)",quote_identifier(str));
 		    strFieldNAme+=",";
@@ -619,6 +620,7 @@ namespace Aspose.Cell控件测试
 		return false;
 	    }
 	    Worksheet sheet=workbook.Worksheets[nDkbmSheet];
+	    bool bSuccess=true; //所有插入都成功才返回true
 	    int nMaxRow=sheet.Cells.MaxDataRow;
 	    for(int i=nRowS;i<=nMaxRow;i++)
 	    {
@@ -643,7 +645,7 @@ namespace Aspose.Cell控件测试
 		{
 		    strSQL=strSQL.Substring(0,strSQL.Length-1);
 		    strSQL+=")";
-		    database.excute_sql(strSQL);//执行插入操作
+		    bSuccess&=database.excute_sql(strSQL);//执行插入操作
 		}
 	    }
 	    //对基本信息表进行操作
@@ -676,7 +678,7 @@ namespace Aspose.Cell控件测试
 		{
 		    strSQL=strSQL.Substring(0,strSQL.Length-1);
 		    strSQL+=")";
-		    database.excute_sql(strSQL);
+		    bSuccess&=database.excute_sql(strSQL);
 		}
 	    }
 
@@ -697,11 +699,11 @@ namespace Aspose.Cell控件测试
 		    {
 			strSQL=strSQL.Substring(0,strSQL.Length-1);
 			strSQL+=")";
-			database.excute_sql(strSQL);
+			bSuccess&=database.excute_sql(strSQL);
 		    }
 		}
 	    }
-	    return true;
+	    return bSuccess;
 	}
     }
 }
