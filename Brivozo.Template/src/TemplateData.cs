@@ -178,9 +178,10 @@ namespace Brivozo.Template
         /// 处理
         /// </summary>
         private string ApplyFilter(TemplateInfo template, TemplateQuery query
-            ,EnumDbType dbType,out Dictionary<string, string> parameters)
+            ,EnumDbType dbType,out Dictionary<string, string> parameters, string subCondition = null)
         {
-            var sql = query.Sql;
+            //子查询的[SUBCON]（或'[SUBCON]'）作为参数SUBCON，值为父表关键字值
+            var sql = subCondition == null ? query.Sql : Regex.Replace(query.Sql, @"'\[SUBCON\]'|\[SUBCON\]", "{SUBCON}");
             parameters = null;
             var paramList = DataHelper.ParseParametersFromSql(sql,false);
             if(paramList.Count == 0)
@@ -217,7 +218,11 @@ namespace Brivozo.Template
                 {
                     filter = filters2.FirstOrDefault(p => string.Compare(p.Key, name, true) == 0);
                 }
-                if (filter == null)
+                if (subCondition != null && name == "SUBCON")
+                {
+                    parameters[paramName] = subCondition;
+                }
+                else if (filter == null)
                 {
                     if (this.DefaultFilterKeys.ContainsKey(name))
                     {
@@ -234,29 +239,6 @@ namespace Brivozo.Template
                 }
             }
             return sql;
-        }//eof function
-
-        /// <summary>
-        /// 子查询中的[SUBCON]（或'[SUBCON]'）换成参数占位符?，父表关键字值按占位符在SQL中的位置插入参数表（OleDb按位置绑定参数）
-        /// </summary>
-        private static string ApplySubCondition(string sql, string value, ref Dictionary<string, string> parameters)
-        {
-            var values = parameters == null ? new List<string>() : parameters.Values.ToList();
-            var parts = Regex.Split(sql, @"'\[SUBCON\]'|\[SUBCON\]");
-            parameters = new Dictionary<string, string>();
-            int n = 0;
-            for (int i = 0; i < parts.Length; i++)
-            {
-                for (int k = parts[i].Count(c => c == '?'); k > 0 && n < values.Count; k--, n++)
-                {
-                    parameters["p" + n] = values[n];
-                }
-                if (i < parts.Length - 1)
-                {
-                    parameters["s" + i] = value;
-                }
-            }
-            return string.Join("?", parts);
         }//eof function
 
         private XmlNodeList XQuery(string xmlFile,string xquery)
@@ -625,8 +607,7 @@ namespace Brivozo.Template
                             {
                                 string value2 = keyValue.ToString();
                                 Dictionary<string, string> paramList;
-                                string cmdStr = ApplyFilter(template, query,db.DbInfo.DbType, out paramList);
-                                cmdStr = ApplySubCondition(cmdStr, value2, ref paramList);
+                                string cmdStr = ApplyFilter(template, query,db.DbInfo.DbType, out paramList, value2);
                                 var dbResult = db.Query(cmdStr, paramList);
                                 if (dbResult != null)
                                 {
